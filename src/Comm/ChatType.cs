@@ -1,0 +1,6 @@
+namespace obritia.Comm
+{
+    public enum ChatType
+    {
+    }
+}

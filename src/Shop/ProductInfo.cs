@@ -1,0 +1,6 @@
+namespace obritia.Shop {
+
+	[global::ProtoBuf.ProtoContractAttribute()]
+	public class ProductInfo {
+	}
+}
