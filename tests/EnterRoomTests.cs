@@ -18,7 +18,7 @@ namespace obritia.Tests
             Assert.Equal(new byte[] { 0x08, 0x02, 0x10, 0x01, 0x20, 0x1E }, Wire.Single(reqBytes, 1).Value);
             Assert.Equal(new byte[] { 0x08, 0x07, 0x20, 0x01 }, Wire.Single(reqBytes, 3).Value);
 
-            var ans = new EnterRoomAns { errorCode = 0, roomNo = 0, hostObjectId = 5, resurrectLimit = 3, seasonRankReward = new RankReward() };
+            var ans = new EnterRoomAns { errorCode = 0, roomNo = 0, hostObjectId = 5, resurrectLimit = 1000000, seasonRankReward = new RankReward() };
             ans.players.Add(new CharacterTotalInfo());
             ans.players.Add(new CharacterTotalInfo());
             ans.mobInfos.Add(new MobInfo());
@@ -30,7 +30,7 @@ namespace obritia.Tests
             ans.villageContext.opEvents.Add(new OpEvent());
             ans.villageContext.opEvents.Add(new OpEvent());
             byte[] ansBytes = Wire.RoundTrip(ans);
-            Assert.Equal(new[] { 1, 2, 3, 3, 4, 12, 12, 19, 23, 23, 28, 29, 34, 34 }, Wire.Tags(ansBytes));
+            Assert.Equal(new[] { 1, 2, 3, 3, 4, 12, 12, 19, 23, 23, 29, 34, 34 }, Wire.Tags(ansBytes));
             Assert.Equal(new byte[] { 0x08, 0x00, 0x10, 0x00, 0x1A, 0x00, 0x1A, 0x00 }, ansBytes[..8]);
             Assert.Equal(new[] { 4, 6, 18, 18 }, Wire.Tags(Wire.Single(ansBytes, 29).Value));
             var read = Wire.Read<EnterRoomAns>(ansBytes);
@@ -40,6 +40,9 @@ namespace obritia.Tests
             Assert.Equal(2, read.villageContext.opEvents.Count);
             Assert.NotNull(read.seasonRankReward);
             Assert.Null(read.userRankReward);
+
+            var noti = new EnterRoomNoti { usn = 0, player = new CharacterTotalInfo(), teamId = 2, deathMatchRec = new DeathMatchRecord { objectId = 4, kill = 1 } };
+            Assert.Equal(new byte[] { 0x08, 0x00, 0x12, 0x00, 0x18, 0x02, 0x22, 0x04, 0x08, 0x04, 0x10, 0x01 }, Wire.RoundTrip(noti));
 
             var bare = Wire.Read<EnterRoomAns>(new byte[] { 0x08, 0x00, 0x10, 0x00 });
             Assert.Equal(RoomState.RS_Wait, bare.roomState);

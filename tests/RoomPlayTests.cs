@@ -96,6 +96,18 @@ namespace obritia.Tests
             suck.targets.Add(new BloodSuckNoti.TargetInfo { objectId = 7, suckedAmount = 40 });
             suck.targets.Add(new BloodSuckNoti.TargetInfo { objectId = 8, suckedAmount = 0 });
             Assert.Equal(new[] { 1, 2, 3, 4, 4 }, Wire.Tags(Wire.RoundTrip(suck)));
+            Assert.Equal(new byte[] { 0x08, 0x05, 0x10, 0x02, 0x18, 0x00, 0x20, 0x03 }, Wire.RoundTrip(new BloodSuckReq { objectId = 5, skillIndex = 2, hitDetectIndex = 3 }));
+            Assert.Equal(new byte[] { 0x08, 0x05, 0x10, 0x02, 0x18, 0x01, 0x20, 0x28 }, Wire.RoundTrip(new BloodSuckChangeHpReq { objectId = 5, skillIndex = 2, comboIndex = 1, suckedAmount = 40 }));
+            var attack = new AttackTargetNoti { objectId = 5, targetObjectId = 7, skillIndex = 0, pos = At(-2, 6), rot_y = 45f, critical = false, delay = 100, rotInterpolTime = 0.2f, comboIndex = 2 };
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 9, 10 }, Wire.Tags(Wire.RoundTrip(attack)));
+            Assert.Equal(new byte[] { 0x0D, 0, 0, 0x80, 0x3F, 0x10, 0x03, 0x1A, 0x04, 0x08, 0x02, 0x10, 0x01, 0x20, 0x04 }, Wire.RoundTrip(new SkillEndReq { rot_y = 1f, objectId = 3, pos = At(1, -1), skillIndex = 4 }));
+            Assert.Equal(new byte[] { 0x08, 0x05, 0x10, 0x01, 0x18, 0x00 }, Wire.RoundTrip(new SkillCoolTimeInfo { objectId = 5, skillGroup = 1, coolTime = 0 }));
+            Assert.Equal(new byte[] { 0x08, 0x00 }, Wire.RoundTrip(new DestroyObjectNoti { objectId = 0 }));
+            Assert.Equal(new byte[] { 0x08, 0x05, 0x10, 0x07, 0x18, 0x02 }, Wire.RoundTrip(new UseObjectReq { objectId = 5, targetObjectId = 7, actionIndex = 2 }));
+            Assert.Equal(new byte[] { 0x08, 0x05, 0x10, 0x07, 0x18, 0x00 }, Wire.RoundTrip(new UseObjectAns { objectId = 5, targetObjectId = 7, errorCode = 0 }));
+            Assert.Equal(new byte[] { 0x08, 0x01, 0x12, 0x02, (byte)'n', (byte)'o' }, Wire.RoundTrip(new BlockNoti { reason = BlockNoti.Reason.E_ADMIN_PRACTICE, msg = "no" }));
+            Assert.Equal(new byte[] { 0x08, 0x00 }, Wire.RoundTrip(new BlockNoti { reason = BlockNoti.Reason.E_MISDOING, msg = "" }));
+            Assert.Equal(new byte[] { 0x08, 0x02, 0x10, 0x05 }, Wire.RoundTrip(new BanPlayerNoti { reason = (BanPlayerReason)2, objectId = 5 }));
         }
 
         [Fact]
