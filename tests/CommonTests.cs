@@ -19,8 +19,9 @@ namespace obritia.Tests
             byte[] item = Wire.RoundTrip(Item());
             Assert.Equal(new[] { 1, 2, 3, 6, 6, 7, 19 }, Wire.Tags(item));
             Assert.Equal(new byte[] { 0x85, 0x80, 0x80, 0x80, 0x80, 0x80, 0x80, 0x80, 0x80, 0x01 }, Wire.Single(item, 7).Value);
-            Assert.Equal(0x8000000000000005UL, Wire.Read<ItemInfo>(item).iid);
-            Assert.Equal(ItemStatus.ITEM_STATUS_OWN, Wire.Read<ItemInfo>(item).status);
+            var readItem = Wire.Read<ItemInfo>(item);
+            Assert.Equal(0x8000000000000005UL, readItem.iid);
+            Assert.Equal(ItemStatus.ITEM_STATUS_OWN, readItem.status);
 
             var friend = new FriendInfo { usn = 7, csn = 8, charName = "rin", classType = 2, level = 40, online = false, langId = (Lang)3, restTime = 60 };
             friend.guildMemberInfo = new GuildMemberInfo { gsn = 9, csn = 8, guildName = "owls", authLevel = "master", point = 120, guildLangId = (Lang)2 };

@@ -69,7 +69,7 @@ namespace obritia.Tests
             return Assert.Single(Fields(bytes), f => f.Tag == tag);
         }
 
-        public static ulong Varint(byte[] bytes, ref int pos)
+        static ulong Varint(byte[] bytes, ref int pos)
         {
             ulong value = 0;
             for (int shift = 0; ; shift += 7)
