@@ -2,16 +2,12 @@ using obritia.Common;
 using obritia.Game;
 using obritia.Shop;
 using Xunit;
+using static obritia.Tests.Samples;
 
 namespace obritia.Tests
 {
     public class ItemAndCharacterTests
     {
-        static ItemInfo Item(uint type)
-        {
-            return new ItemInfo { itemType = type, stackCount = 1, iid = 50000 + type };
-        }
-
         [Fact]
         public void EquipmentJewelsSkillsAndItemUse()
         {
@@ -37,7 +33,7 @@ namespace obritia.Tests
             var jewelAns = new UnequipJewelAns { errorCode = 0, itemInfo = Item(6), jewelItemInfo = Item(7), useGem = true, cost = 10, rest = 90, success = true };
             byte[] jewelBytes = Wire.RoundTrip(jewelAns);
             Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7 }, Wire.Tags(jewelBytes));
-            Assert.Equal(50007UL, Wire.Read<UnequipJewelAns>(jewelBytes).jewelItemInfo.iid);
+            Assert.Equal(40007UL, Wire.Read<UnequipJewelAns>(jewelBytes).jewelItemInfo.iid);
 
             Assert.Equal(new byte[] { 0x08, 0x00 }, Wire.RoundTrip(new EquipSkillReq { skillIndex = 0 }));
             Assert.Equal(new byte[] { 0x08, 0x03 }, Wire.RoundTrip(new EquipSkillAns { errorCode = (ErrorCode)3, oldSkillIndex = 0 }));

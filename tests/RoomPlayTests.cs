@@ -2,16 +2,12 @@ using System;
 using obritia.Common;
 using obritia.Game;
 using Xunit;
+using static obritia.Tests.Samples;
 
 namespace obritia.Tests
 {
     public class RoomPlayTests
     {
-        static ItemInfo Item(uint type)
-        {
-            return new ItemInfo { itemType = type, stackCount = 1, iid = 40000 + type };
-        }
-
         static Vector At(int x, int z)
         {
             return new Vector { x = x, z = z };

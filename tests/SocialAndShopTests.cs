@@ -4,6 +4,7 @@ using obritia.Common;
 using obritia.Game;
 using obritia.Shop;
 using Xunit;
+using static obritia.Tests.Samples;
 
 namespace obritia.Tests
 {
@@ -12,11 +13,6 @@ namespace obritia.Tests
         static FriendInfo Friend(uint csn, string name)
         {
             return new FriendInfo { usn = csn + 1000, csn = csn, charName = name, classType = 1, level = 30, online = true };
-        }
-
-        static ItemInfo Item(uint type)
-        {
-            return new ItemInfo { itemType = type, stackCount = 3 };
         }
 
         [Fact]
