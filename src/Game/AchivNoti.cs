@@ -30,7 +30,7 @@ namespace obritia.Game
         /// The DefaultValue of zero makes protobuf-net skip writing this field when it is zero; a
         /// reader that gets no field keeps the zero initializer.
         /// </summary>
-        private uint _achivRewardCount = (uint)0;
+        private uint _achivRewardCount = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(3, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint achivRewardCount
@@ -39,7 +39,7 @@ namespace obritia.Game
             set { _achivRewardCount = value; }
         }
     
-        private uint _missionRewardCount = (uint)0;
+        private uint _missionRewardCount = 0;
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((uint)0)]
         public uint missionRewardCount

@@ -90,8 +90,8 @@ namespace obritia.Game
         /// <summary>
         /// Zero means the field is not sent; receivers then see zero.
         /// </summary>
-        private float _rotInterpolTime = (float)0;
-        [DefaultValue((float)0)]
+        private float _rotInterpolTime = 0f;
+        [DefaultValue(0f)]
         [ProtoMember(9, IsRequired = false, DataFormat = DataFormat.FixedSize)]
         public float rotInterpolTime
         {
@@ -102,7 +102,7 @@ namespace obritia.Game
         /// <summary>
         /// Optional here, although the blood-suck messages make comboIndex required.
         /// </summary>
-        private uint _comboIndex = (uint)0;
+        private uint _comboIndex = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(10, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint comboIndex

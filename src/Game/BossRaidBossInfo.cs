@@ -131,7 +131,7 @@ namespace obritia.Game
         /// The optional fields below are left off the wire while zero. A reader cannot tell zero
         /// from a field that was never sent.
         /// </summary>
-        private uint _mobLevel = (uint)0;
+        private uint _mobLevel = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(13, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint mobLevel
@@ -140,7 +140,7 @@ namespace obritia.Game
             set { _mobLevel = value; }
         }
     
-        private uint _configStartTime = (uint)0;
+        private uint _configStartTime = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(14, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint configStartTime
@@ -149,7 +149,7 @@ namespace obritia.Game
             set { _configStartTime = value; }
         }
     
-        private uint _reqLevel = (uint)0;
+        private uint _reqLevel = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(15, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint reqLevel
@@ -158,7 +158,7 @@ namespace obritia.Game
             set { _reqLevel = value; }
         }
     
-        private uint _recommendLevel = (uint)0;
+        private uint _recommendLevel = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(16, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint recommendLevel
@@ -167,7 +167,7 @@ namespace obritia.Game
             set { _recommendLevel = value; }
         }
     
-        private uint _enchantType = (uint)0;
+        private uint _enchantType = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(17, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint enchantType
@@ -180,7 +180,7 @@ namespace obritia.Game
         /// The name suggests a per-100 scale, for example 25 for a quarter, but the code checks no
         /// bound.
         /// </summary>
-        private uint _availAwakePer100 = (uint)0;
+        private uint _availAwakePer100 = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(18, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint availAwakePer100
@@ -189,7 +189,7 @@ namespace obritia.Game
             set { _availAwakePer100 = value; }
         }
     
-        private uint _worstRewardDropBoxId = (uint)0;
+        private uint _worstRewardDropBoxId = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(19, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint worstRewardDropBoxId
@@ -198,7 +198,7 @@ namespace obritia.Game
             set { _worstRewardDropBoxId = value; }
         }
     
-        private uint _clearRankPoint = (uint)0;
+        private uint _clearRankPoint = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(20, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint clearRankPoint
@@ -207,7 +207,7 @@ namespace obritia.Game
             set { _clearRankPoint = value; }
         }
     
-        private uint _bonusRankPoint = (uint)0;
+        private uint _bonusRankPoint = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(21, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint bonusRankPoint
@@ -228,8 +228,8 @@ namespace obritia.Game
         /// <summary>
         /// A float holding remaining time until the boss appears. Zero is not sent.
         /// </summary>
-        private float _nextAppearRestTimes = (float)0;
-        [DefaultValue((float)0)]
+        private float _nextAppearRestTimes = 0f;
+        [DefaultValue(0f)]
         [ProtoMember(23, IsRequired = false, DataFormat = DataFormat.FixedSize)]
         public float nextAppearRestTimes
         {

@@ -55,7 +55,7 @@ namespace obritia.Game
                 set { _loser = value; }
             }
 
-            private uint _clearPoint = (uint)0;
+            private uint _clearPoint = 0;
             [DefaultValue((uint)0)]
             [ProtoMember(5, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
             public uint clearPoint
@@ -112,7 +112,7 @@ namespace obritia.Game
         /// <summary>
         /// Unsigned, so the experience gain cannot be negative, and zero is not sent.
         /// </summary>
-        private uint _exp = (uint)0;
+        private uint _exp = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(6, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint exp

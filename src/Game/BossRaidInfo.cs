@@ -37,7 +37,7 @@ namespace obritia.Game
             set { _closed = value; }
         }
     
-        private uint _seasonNo = (uint)0;
+        private uint _seasonNo = 0;
         [DefaultValue((uint)0)]
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public uint seasonNo

@@ -268,7 +268,7 @@ namespace obritia.Game
     /// omits it on write and restores it on read, so a missing field means 1000000 and sending zero
     /// requires an explicit write.
     /// </summary>
-    private uint _resurrectLimit = (uint)1000000;
+    private uint _resurrectLimit = 1000000;
     /// <summary>
     /// Changing the initializer without changing DefaultValue (or the reverse) makes the sender
     /// skip a value the receiver will read back differently; keep the two in step.

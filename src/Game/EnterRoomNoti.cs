@@ -54,7 +54,7 @@ namespace obritia.Game
         /// When the value equals the DefaultValue of 0, it is left off the wire. A receiver
         /// therefore reads 0 both for an explicit 0 and for no value sent.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint teamId
         {
             get

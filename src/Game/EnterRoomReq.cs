@@ -57,7 +57,7 @@ namespace obritia.Game
             /// default to 0 and both are carried independently.
             /// </summary>
             private uint _timeLimit;
-            [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+            [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
             public uint timeLimit
             {
                 get
@@ -71,7 +71,7 @@ namespace obritia.Game
             }
 
             private uint _goalPoint;
-            [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+            [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
             public uint goalPoint
             {
                 get
@@ -89,7 +89,7 @@ namespace obritia.Game
             /// 0 is the default and is not sent. A receiver cannot tell "0 players" from "not
             /// specified".
             /// </summary>
-            [DefaultValue((long) 0L), ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+            [DefaultValue(0L), ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
             public uint playerCount
             {
                 get
@@ -103,7 +103,7 @@ namespace obritia.Game
             }
 
             private uint _avatarDifficulty;
-            [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+            [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
             public uint avatarDifficulty
             {
                 get
@@ -117,7 +117,7 @@ namespace obritia.Game
             }
 
             private uint _timeLimitSec;
-            [ProtoMember(7, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+            [ProtoMember(7, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
             public uint timeLimitSec
             {
                 get
@@ -143,7 +143,7 @@ namespace obritia.Game
             /// <summary>
             /// 0 is not written, so a receiver reads a missing ticket and ticket 0 the same way.
             /// </summary>
-            [DefaultValue((long) 0L), ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+            [DefaultValue(0L), ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
             public uint ticketId
             {
                 get
@@ -223,7 +223,7 @@ namespace obritia.Game
 
         
         private uint _roomNo;
-        [DefaultValue((long) 0L), ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint roomNo
         {
             get
@@ -271,7 +271,7 @@ namespace obritia.Game
 
             
         private uint _levelIndex;
-        [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint levelIndex
         {
             get
@@ -289,7 +289,7 @@ namespace obritia.Game
         /// <summary>
         /// Written only when the value is not 0, like the other optional counters.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint secureTypeHackCount
         {
             get
@@ -344,7 +344,7 @@ namespace obritia.Game
         /// 0x11 is tag 17. Tags written in hex are the same numbers, and they must stay unique
         /// within this message.
         /// </summary>
-        [ProtoMember(0x11, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(0x11, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint playHours
         {
             get
@@ -362,7 +362,7 @@ namespace obritia.Game
         /// Tag 20 is a plain uint. Values are written as varints, so smaller numbers take fewer
         /// bytes.
         /// </summary>
-        [ProtoMember(20, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(20, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint tick
         {
             get
@@ -380,7 +380,7 @@ namespace obritia.Game
         /// <summary>
         /// 0x15 is tag 21 and 0x16 is tag 22.
         /// </summary>
-        [ProtoMember(0x15, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(0x15, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint labyrinthFloor
         {
             get
@@ -395,7 +395,7 @@ namespace obritia.Game
 
         
         private uint _guildTowerFloor;
-        [ProtoMember(0x16, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(0x16, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint guildTowerFloor
         {
             get
@@ -414,7 +414,7 @@ namespace obritia.Game
         /// Tags 14 to 16 appear here after tags 20 to 22 in the source. The encoded order follows
         /// the tag numbers, not the order in this file.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(14, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(14, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint towerLevel
         {
             get
@@ -429,7 +429,7 @@ namespace obritia.Game
 
         
         private uint _towerKeyNo;
-        [DefaultValue((long) 0L), ProtoMember(15, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(15, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint towerKeyNo
         {
             get
@@ -447,7 +447,7 @@ namespace obritia.Game
         /// A current HP of 0 is the default and is not sent, so it reads the same as "not
         /// supplied".
         /// </summary>
-        [ProtoMember(16, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(16, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint curHp
         {
             get

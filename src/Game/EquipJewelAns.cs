@@ -49,7 +49,7 @@ namespace obritia.Game
         /// <summary>
         /// cost and rest are unsigned. A value of 0 is not written and reads back as 0.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint cost
         {
             get
@@ -64,7 +64,7 @@ namespace obritia.Game
 
 
         private uint _rest;
-        [DefaultValue((long) 0L), ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint rest
         {
             get

@@ -31,7 +31,7 @@ namespace obritia.Game
         /// <summary>
         /// Because 0 is not sent, a receiver cannot tell a skill index of 0 from no previous skill.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint oldSkillIndex
         {
             get

@@ -51,7 +51,7 @@ namespace obritia.Game
         /// The rest* counters are unsigned and are left off the wire at 0. A receiver reads 0 both
         /// for an empty balance and for no value sent.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint restGold
         {
             get
@@ -81,7 +81,7 @@ namespace obritia.Game
 
         
         private uint _restSubStone;
-        [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint restSubStone
         {
             get
@@ -117,7 +117,7 @@ namespace obritia.Game
         /// <summary>
         /// Like the counters, an option number of 0 is not written.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(7, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(7, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint optionNo
         {
             get
@@ -147,7 +147,7 @@ namespace obritia.Game
 
         
         private uint _restGem;
-        [ProtoMember(9, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(9, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint restGem
         {
             get
@@ -162,7 +162,7 @@ namespace obritia.Game
 
         
         private uint _restSpecialSubStone;
-        [ProtoMember(10, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(10, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint restSpecialSubStone
         {
             get

@@ -59,7 +59,7 @@ namespace obritia.Game
 
         
         private uint _needGold;
-        [DefaultValue((long) 0L), ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint needGold
         {
             get
@@ -159,7 +159,7 @@ namespace obritia.Game
         /// <summary>
         /// The min and max values are independent optional uints. Each is omitted at 0.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(10, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(10, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint fullEnchantMinVal
         {
             get
@@ -174,7 +174,7 @@ namespace obritia.Game
 
         
         private uint _fullEnchantMaxVal;
-        [ProtoMember(11, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(11, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint fullEnchantMaxVal
         {
             get
@@ -189,7 +189,7 @@ namespace obritia.Game
 
         
         private uint _maxResultGs;
-        [DefaultValue((long) 0L), ProtoMember(12, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(12, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint maxResultGs
         {
             get
@@ -219,7 +219,7 @@ namespace obritia.Game
 
         
         private uint _needGem;
-        [ProtoMember(14, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(14, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint needGem
         {
             get

@@ -31,7 +31,7 @@ namespace obritia.Game
         /// 0 is the default and is not written. Omitting the field and sending 0 mean the same
         /// thing to the reader.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint useSubStoneCount
         {
             get
@@ -64,7 +64,7 @@ namespace obritia.Game
         /// <summary>
         /// Special sub-stones are counted on their own tag, separate from useSubStoneCount.
         /// </summary>
-        [DefaultValue((long) 0L), ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
+        [DefaultValue(0L), ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement)]
         public uint useSpecialSubStoneCount
         {
             get

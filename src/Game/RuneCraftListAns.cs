@@ -43,7 +43,7 @@ namespace obritia.Game
         /// and an absent field cannot be told apart.
         /// </summary>
         [ProtoMember(3, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint restTime
         {
             get { return this._restTime; }
@@ -52,7 +52,7 @@ namespace obritia.Game
 
         private uint _restGem;
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint restGem
         {
             get { return this._restGem; }
@@ -61,7 +61,7 @@ namespace obritia.Game
 
         private uint _openTime;
         [ProtoMember(5, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint openTime
         {
             get { return this._openTime; }

@@ -28,9 +28,9 @@ namespace obritia.Game
         /// With DefaultValue false, a false value is not sent and the reader keeps this
         /// initializer.
         /// </summary>
-        private bool _useGem = (bool) false;
+        private bool _useGem = false;
         [ProtoMember(2, IsRequired = false, DataFormat = DataFormat.Default)]
-        [System.ComponentModel.DefaultValue((bool) false)]
+        [System.ComponentModel.DefaultValue(false)]
         public bool useGem
         {
             get { return this._useGem; }
@@ -39,7 +39,7 @@ namespace obritia.Game
 
         private uint _cost;
         [ProtoMember(3, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint cost
         {
             get { return this._cost; }
@@ -52,7 +52,7 @@ namespace obritia.Game
         /// </summary>
         private uint _rest;
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint rest
         {
             get { return this._rest; }
@@ -61,7 +61,7 @@ namespace obritia.Game
 
         private uint _expandSize;
         [ProtoMember(5, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint expandSize
         {
             get { return this._expandSize; }

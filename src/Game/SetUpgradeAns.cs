@@ -25,9 +25,9 @@ namespace obritia.Game
         /// Only meaningful when errorCode reports no error; false is also what an absent field
         /// reads as.
         /// </summary>
-        private bool _success = (bool) false;
+        private bool _success = false;
         [ProtoMember(2, IsRequired = false, DataFormat = DataFormat.Default)]
-        [System.ComponentModel.DefaultValue((bool) false)]
+        [System.ComponentModel.DefaultValue(false)]
         public bool success
         {
             get { return this._success; }
@@ -52,7 +52,7 @@ namespace obritia.Game
         /// </summary>
         private uint _restTicket;
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint restTicket
         {
             get { return this._restTicket; }
@@ -61,7 +61,7 @@ namespace obritia.Game
 
         private uint _restGem;
         [ProtoMember(5, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint restGem
         {
             get { return this._restGem; }
@@ -70,7 +70,7 @@ namespace obritia.Game
 
         private uint _needTicketItemType;
         [ProtoMember(6, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint needTicketItemType
         {
             get { return this._needTicketItemType; }

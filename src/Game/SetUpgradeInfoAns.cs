@@ -34,7 +34,7 @@ namespace obritia.Game
 
         private uint _needTicket;
         [ProtoMember(3, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint needTicket
         {
             get { return this._needTicket; }
@@ -43,7 +43,7 @@ namespace obritia.Game
 
         private uint _needGem;
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint needGem
         {
             get { return this._needGem; }
@@ -52,7 +52,7 @@ namespace obritia.Game
 
         private uint _needTicketItemType;
         [ProtoMember(5, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint needTicketItemType
         {
             get { return this._needTicketItemType; }
@@ -65,7 +65,7 @@ namespace obritia.Game
         /// </summary>
         private uint _successRate;
         [ProtoMember(6, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint successRate
         {
             get { return this._successRate; }
@@ -86,7 +86,7 @@ namespace obritia.Game
 
         private uint _successRateBonus;
         [ProtoMember(8, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint successRateBonus
         {
             get { return this._successRateBonus; }

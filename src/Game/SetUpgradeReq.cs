@@ -24,9 +24,9 @@ namespace obritia.Game
         /// Optional flag: false is not written, so servers must treat absence as paying without
         /// gems.
         /// </summary>
-        private bool _useGem = (bool) false;
+        private bool _useGem = false;
         [ProtoMember(2, IsRequired = false, DataFormat = DataFormat.Default)]
-        [System.ComponentModel.DefaultValue((bool) false)]
+        [System.ComponentModel.DefaultValue(false)]
         public bool useGem
         {
             get { return this._useGem; }

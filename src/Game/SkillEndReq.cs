@@ -28,7 +28,7 @@ namespace obritia.Game
         /// Optional, so 0 is left off the wire and reads back as 0.
         /// </summary>
         [ProtoMember(2, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint objectId
         {
             get { return this._objectId; }

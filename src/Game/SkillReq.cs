@@ -46,7 +46,7 @@ namespace obritia.Game
 
         private uint _objectId;
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint objectId
         {
             get { return this._objectId; }
@@ -114,7 +114,7 @@ namespace obritia.Game
         /// </summary>
         private uint _tick;
         [ProtoMember(11, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint tick
         {
             get { return this._tick; }
@@ -123,7 +123,7 @@ namespace obritia.Game
 
         private uint _skillSeqNum;
         [ProtoMember(12, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint skillSeqNum
         {
             get { return this._skillSeqNum; }

@@ -26,7 +26,7 @@ namespace obritia.Game
         /// </summary>
         private uint _waitSec;
         [ProtoMember(3, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint waitSec
         {
             get { return this._waitSec; }

@@ -22,7 +22,7 @@ namespace obritia.Game
 
         private uint _roomNo;
         [ProtoMember(2, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint roomNo
         {
             get { return this._roomNo; }

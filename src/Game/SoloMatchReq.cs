@@ -14,7 +14,7 @@ namespace obritia.Game
 
         private uint _waitSec;
         [ProtoMember(1, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint waitSec
         {
             get { return this._waitSec; }

@@ -43,9 +43,9 @@ namespace obritia.Game
         /// <summary>
         /// Field initializer matches DefaultValue, so an omitted rot_y and a sent 0 read the same.
         /// </summary>
-        private float _rot_y = (float) 0f;
+        private float _rot_y = 0f;
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.FixedSize)]
-        [System.ComponentModel.DefaultValue((float) 0f)]
+        [System.ComponentModel.DefaultValue(0f)]
         public float rot_y
         {
             get { return this._rot_y; }
@@ -68,7 +68,7 @@ namespace obritia.Game
 
         private uint _targetObjectId;
         [ProtoMember(6, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint targetObjectId
         {
             get { return this._targetObjectId; }
@@ -80,7 +80,7 @@ namespace obritia.Game
         /// </summary>
         private uint _hp;
         [ProtoMember(7, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint hp
         {
             get { return this._hp; }
@@ -89,7 +89,7 @@ namespace obritia.Game
 
         private uint _mp;
         [ProtoMember(8, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint mp
         {
             get { return this._mp; }
@@ -98,16 +98,16 @@ namespace obritia.Game
 
         private uint _skillIndex;
         [ProtoMember(9, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint skillIndex
         {
             get { return this._skillIndex; }
             set { this._skillIndex = value; }
         }
 
-        private bool _bgObjectUsed = (bool) false;
+        private bool _bgObjectUsed = false;
         [ProtoMember(10, IsRequired = false, DataFormat = DataFormat.Default)]
-        [System.ComponentModel.DefaultValue((bool) false)]
+        [System.ComponentModel.DefaultValue(false)]
         public bool bgObjectUsed
         {
             get { return this._bgObjectUsed; }
@@ -162,7 +162,7 @@ namespace obritia.Game
 
         private uint _level;
         [ProtoMember(12, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint level
         {
             get { return this._level; }
@@ -174,7 +174,7 @@ namespace obritia.Game
         /// </summary>
         private float _speed;
         [ProtoMember(13, IsRequired = false, DataFormat = DataFormat.FixedSize)]
-        [System.ComponentModel.DefaultValue((float) 0f)]
+        [System.ComponentModel.DefaultValue(0f)]
         public float speed
         {
             get { return this._speed; }
@@ -183,7 +183,7 @@ namespace obritia.Game
 
         private uint _phaseIndex;
         [ProtoMember(14, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint phaseIndex
         {
             get { return this._phaseIndex; }
@@ -192,7 +192,7 @@ namespace obritia.Game
 
         private uint _maxHp;
         [ProtoMember(15, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint maxHp
         {
             get { return this._maxHp; }
@@ -201,7 +201,7 @@ namespace obritia.Game
 
         private uint _maxMp;
         [ProtoMember(16, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint maxMp
         {
             get { return this._maxMp; }
@@ -222,7 +222,7 @@ namespace obritia.Game
 
         private uint _bgObjState;
         [ProtoMember(18, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint)0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint bgObjState
         {
             get { return this._bgObjState; }
@@ -235,7 +235,7 @@ namespace obritia.Game
         /// </summary>
         private int _spawnType;
         [ProtoMember(19, IsRequired = false, DataFormat = DataFormat.ZigZag)]
-        [System.ComponentModel.DefaultValue((int) 0)]
+        [System.ComponentModel.DefaultValue(0)]
         public int spawnType
         {
             get { return this._spawnType; }
@@ -244,7 +244,7 @@ namespace obritia.Game
 
         private int _enchantType;
         [ProtoMember(20, IsRequired = false, DataFormat = DataFormat.ZigZag)]
-        [System.ComponentModel.DefaultValue((int) 0)]
+        [System.ComponentModel.DefaultValue(0)]
         public int enchantType
         {
             get { return this._enchantType; }

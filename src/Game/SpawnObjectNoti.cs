@@ -27,9 +27,9 @@ namespace obritia.Game
         /// <summary>
         /// Optional; 0 is not sent.
         /// </summary>
-        private uint _usn = (uint) 0L;
+        private uint _usn = 0;
         [ProtoMember(2, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((uint) 0L)]
+        [System.ComponentModel.DefaultValue((uint)0)]
         public uint usn
         {
             get { return this._usn; }
