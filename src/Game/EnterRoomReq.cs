@@ -340,11 +340,7 @@ namespace obritia.Game
 
         
         private uint _playHours;
-        /// <summary>
-        /// 0x11 is tag 17. Tags written in hex are the same numbers, and they must stay unique
-        /// within this message.
-        /// </summary>
-        [ProtoMember(0x11, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(17, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint playHours
         {
             get
@@ -377,10 +373,7 @@ namespace obritia.Game
 
         
         private uint _labyrinthFloor;
-        /// <summary>
-        /// 0x15 is tag 21 and 0x16 is tag 22.
-        /// </summary>
-        [ProtoMember(0x15, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(21, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint labyrinthFloor
         {
             get
@@ -395,7 +388,7 @@ namespace obritia.Game
 
         
         private uint _guildTowerFloor;
-        [ProtoMember(0x16, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(22, IsRequired=false, DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint guildTowerFloor
         {
             get
