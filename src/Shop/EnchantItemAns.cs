@@ -186,7 +186,7 @@ namespace obritia.Shop {
 		[global::ProtoBuf.ProtoContract()]
 		public class EnchantFactor {
 			
-			private EnchantItemAns.LuckyState stateField;
+			private EnchantItemAns.LuckyState _state;
 			
 			private uint _enchantType;
 			
@@ -200,10 +200,10 @@ namespace obritia.Shop {
 			[global::ProtoBuf.ProtoMember(1, IsRequired=true, DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
 			public EnchantItemAns.LuckyState state {
 				get {
-					return this.stateField;
+					return this._state;
 				}
 				set {
-					this.stateField = value;
+					this._state = value;
 				}
 			}
 			

@@ -39,7 +39,7 @@ namespace obritia.Shop {
 		/// <summary>
 		/// Defaults to "", so an empty order id is never sent.
 		/// </summary>
-		private string orderIdField = "";
+		private string _orderId = "";
 		private uint _resultLevel;
 		private uint _resultExp;
 		private readonly global::System.Collections.Generic.List<obritia.Common.SkillInfo> _autoLearnSkills = new System.Collections.Generic.List<obritia.Common.SkillInfo>();
@@ -222,10 +222,10 @@ namespace obritia.Shop {
 		[global::ProtoBuf.ProtoMember(17, IsRequired=false, DataFormat=global::ProtoBuf.DataFormat.Default)]
 		public string orderId {
 			get {
-				return this.orderIdField;
+				return this._orderId;
 			}
 			set {
-				this.orderIdField = value;
+				this._orderId = value;
 			}
 		}
 		

@@ -9,9 +9,9 @@ namespace obritia.Shop {
 		private string _productCode = "";
 		private string _iapId = "";
 		private bool _iaptest;
-		private string orderIdField = "";
+		private string _orderId = "";
 		private string _trid = "";
-		private string signatureField = "";
+		private string _signature = "";
 		private string _originalData = "";
 		private string _deviceName = "";
 		private string _osVersion = "";
@@ -68,10 +68,10 @@ namespace obritia.Shop {
 		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, DataFormat=global::ProtoBuf.DataFormat.Default)]
 		public string orderId {
 			get {
-				return this.orderIdField;
+				return this._orderId;
 			}
 			set {
-				this.orderIdField = value;
+				this._orderId = value;
 			}
 		}
 		
@@ -90,10 +90,10 @@ namespace obritia.Shop {
 		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, DataFormat=global::ProtoBuf.DataFormat.Default)]
 		public string signature {
 			get {
-				return this.signatureField;
+				return this._signature;
 			}
 			set {
-				this.signatureField = value;
+				this._signature = value;
 			}
 		}
 		
