@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace obritia.Game
 {
     /// <summary>
-    /// Request with one required field that carries no shown meaning. Field 1 is still always
+    /// Request with one required field that carries no stated meaning. Field 1 is still always
     /// written, so the message is never empty.
     /// </summary>
     [ProtoContract]

@@ -117,7 +117,7 @@ namespace obritia.Game
         }
     
         /// <summary>
-        /// A fixed four-byte float. The shown code puts no range on it.
+        /// A fixed four-byte float. Nothing here puts a range on it.
         /// </summary>
         private float _pointFactor;
         [ProtoMember(12, IsRequired = true, DataFormat = DataFormat.FixedSize)]

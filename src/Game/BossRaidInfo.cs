@@ -47,7 +47,7 @@ namespace obritia.Game
         }
     
         /// <summary>
-        /// This list holds boss infos like bossInfos; the shown code does not force a bossType on
+        /// This list holds boss infos like bossInfos; nothing here forces a bossType on
         /// its entries.
         /// </summary>
         private readonly List<BossRaidBossInfo> _awakenBossInfos = new List<BossRaidBossInfo>();
