@@ -322,11 +322,7 @@ public class UnequipRuneAns {
         }
     }
 	
-	/// <summary>
-	/// The default is given as a float literal on a ulong member; the value still compares as zero,
-	/// so an iid of 0 is left off the wire.
-	/// </summary>
-	[ProtoMember(3, IsRequired = false, DataFormat = DataFormat.TwosComplement), DefaultValue(0.0f)]
+	[ProtoMember(3, IsRequired = false, DataFormat = DataFormat.TwosComplement), DefaultValue((ulong)0)]
 	public ulong iid {
         get {
             return _iid;
